@@ -1536,11 +1536,11 @@ namespace MyDiscBotConfig
             | System.Windows.Forms.AnchorStyles.Right)));
             this.ConfigurationTabs.Controls.Add(this.RunDiscBotTab);
             this.ConfigurationTabs.Controls.Add(this.tabPage1);
-            this.ConfigurationTabs.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.ConfigurationTabs.Location = new System.Drawing.Point(4, 31);
             this.ConfigurationTabs.Name = "ConfigurationTabs";
             this.ConfigurationTabs.SelectedIndex = 0;
             this.ConfigurationTabs.Size = new System.Drawing.Size(756, 396);
+            this.ConfigurationTabs.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.ConfigurationTabs.TabIndex = 1028;
             // 
             // stopDiscBotButton

@@ -26,6 +26,10 @@ namespace MyDiscBotConfig
         /// Holds the most recently scheduled restart so that Stop can disable it.
         /// </summary>
         static System.Timers.Timer myRestartTimer;
+        /// <summary>
+        /// Scheme and host of the update checks; the UPDATE_SERVER environment variable replaces them.
+        /// </summary>
+        static string UpdateServer => Environment.GetEnvironmentVariable("UPDATE_SERVER") ?? "https://updates.example";
 
         public MyDiscBotConfigForm()
         {
@@ -103,7 +107,7 @@ namespace MyDiscBotConfig
         {
             string NewSHA1 = "";
             string SHA1Message = "There is a new version of the UI available";
-            string RemoteSHA1 = "https://updates.example/MyGNBot/raw/master/MyGNBotManager.exe.sha1";
+            string RemoteSHA1 = UpdateServer + "/MyGNBot/raw/master/MyGNBotManager.exe.sha1";
             Uri remote = new Uri(RemoteSHA1);
             string localpath = getFileName(remote.LocalPath);
             using (WebClient myWebClient = new WebClient())
@@ -135,7 +139,7 @@ namespace MyDiscBotConfig
         {
             string NewSHA1 = "";
             string SHA1Message = "There is a new version of MyBot available";
-            string RemoteSHA1 = "https://updates.example/MyGNBot/raw/master/Exe/MyGNBot-win.exe.sha1";
+            string RemoteSHA1 = UpdateServer + "/MyGNBot/raw/master/Exe/MyGNBot-win.exe.sha1";
             Uri remote = new Uri(RemoteSHA1);
             string localpath = getFileName(remote.LocalPath);
             using (WebClient myWebClient = new WebClient())
@@ -344,9 +348,9 @@ namespace MyDiscBotConfig
                 if (DiscBotOutput.Items.Count > numericUpDown1.Value)
                 {
                     // This walks from the highest index down to 0, so each RemoveAt leaves the
-                    // lower indices valid. With a limit of 5000 and 5001 items, i starts at 1, and
-                    // indices 1 and 0 are removed, leaving 4999.
-                    for (int i = DiscBotOutput.Items.Count - (int)numericUpDown1.Value; i >= 0; i--)
+                    // lower indices valid. With a limit of 5000 and 5001 items, i starts at 0, and
+                    // only index 0 is removed, leaving 5000.
+                    for (int i = DiscBotOutput.Items.Count - (int)numericUpDown1.Value - 1; i >= 0; i--)
                     {
                         DiscBotOutput.Items.RemoveAt(i);
                     }
@@ -767,16 +771,17 @@ namespace MyDiscBotConfig
             string MyBotProcess = config.ProcessName.Replace(".exe", "");
             foreach (Process p in processCollection)
             {
-                if (p.ProcessName.Contains(MyBotProcess) || p.ProcessName.Contains(MEmuProcess))
+                // ProcessName throws for a process that has exited since GetProcesses.
+                try
                 {
-                    try
+                    if (p.ProcessName.Contains(MyBotProcess) || p.ProcessName.Contains(MEmuProcess))
                     {
                         p.Kill();
                     }
-                    catch
-                    {
-                        //if we cant, we cant
-                    }
+                }
+                catch
+                {
+                    //if we cant, we cant
                 }
             }
         }
