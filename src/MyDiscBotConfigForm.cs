@@ -464,7 +464,9 @@ namespace MyDiscBotConfig
                     StartDiscBotButton.Enabled = true;
                     ConfigurationTabs.SelectedTab = RunDiscBotTab;
                     StartDiscBotButton.PerformClick();
-                    this.WindowState = FormWindowState.Minimized;
+                    // Posted, so that it runs once the window is shown: Mono does not minimize a
+                    // window that is not mapped yet.
+                    this.BeginInvoke((MethodInvoker)(() => this.WindowState = FormWindowState.Minimized));
                 }
             }
         }

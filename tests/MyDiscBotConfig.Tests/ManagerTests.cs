@@ -343,6 +343,7 @@ namespace MyDiscBotConfig.Tests
         public void StartRunsTheBotInItsFolderAndLogsItsOutput()
         {
             Open();
+            Directory.SetCurrentDirectory(stand.Folder);
             Click("StartDiscBotButton");
 
             Assert.True(WaitFor(() => Log.Contains("Bot stderr: running") && Log.Contains("}")));
