@@ -114,7 +114,7 @@ namespace MyDiscBotConfig.Tests
 
         string At(string file)
         {
-            return (folder + "/" + file).Replace('\\', '/');
+            return folder + "/" + file;
         }
 
         List<string> Log
@@ -188,6 +188,23 @@ namespace MyDiscBotConfig.Tests
         static readonly Action<Form> Cancel = dialog => ((Button)dialog.CancelButton).PerformClick();
         static readonly Action<Form> Close = dialog => dialog.Close();
 
+        string OtherFolderWithBot()
+        {
+            string other = Path.Combine(folder, "other");
+            Directory.CreateDirectory(other);
+            File.Copy(stand.Bot, Path.Combine(other, "MyGNBot-win.exe"));
+            return other;
+        }
+
+        /// <summary>Clicks Start and returns the bot the form started, to be ended by its id.</summary>
+        Process ClickStart()
+        {
+            Click("StartDiscBotButton");
+            var bot = Process.GetProcessById(Field<Process>("DiscBotProcess").Id);
+            started.Add(bot);
+            return bot;
+        }
+
         Process StartStandIn()
         {
             var p = Process.Start(new ProcessStartInfo(At("MyGNBot-win.exe"), At("mybot.json")) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
@@ -227,9 +244,7 @@ namespace MyDiscBotConfig.Tests
         [Fact]
         public void LoadConfigFillsTheFieldsAndTakesTheExeBesideIt()
         {
-            string other = Path.Combine(folder, "other");
-            Directory.CreateDirectory(other);
-            File.Copy(stand.Bot, Path.Combine(other, "MyGNBot-win.exe"));
+            string other = OtherFolderWithBot();
             WriteConfig(Path.Combine(other, "other.json"), c =>
             {
                 c.GnBotThreads = 5;
@@ -326,9 +341,7 @@ namespace MyDiscBotConfig.Tests
         [Fact]
         public void TheExePickerTakesTheChosenFile()
         {
-            string other = Path.Combine(folder, "other");
-            Directory.CreateDirectory(other);
-            File.Copy(stand.Bot, Path.Combine(other, "MyGNBot-win.exe"));
+            OtherFolderWithBot();
             Open();
 
             Answer(Choose(At("other/MyGNBot-win.exe")));
@@ -428,9 +441,7 @@ namespace MyDiscBotConfig.Tests
         {
             Open();
             Call("restartMyself", 5);
-            Click("StartDiscBotButton");
-            var bot = Process.GetProcessById(Field<Process>("DiscBotProcess").Id);
-            started.Add(bot);
+            var bot = ClickStart();
 
             Click("stopDiscBotButton");
 
@@ -456,8 +467,9 @@ namespace MyDiscBotConfig.Tests
             Click("SaveLogButton");
 
             Assert.Equal(2, dialogs);
-            Assert.Equal(Log.Take(File.ReadAllLines(At("saved.log")).Length), File.ReadAllLines(At("saved.log")));
-            Assert.Contains("Bot stderr: running", File.ReadAllLines(At("saved.log")));
+            string[] saved = File.ReadAllLines(At("saved.log"));
+            Assert.Equal(Log.Take(saved.Length), saved);
+            Assert.Contains("Bot stderr: running", saved);
         }
 
         [Fact]
@@ -465,9 +477,7 @@ namespace MyDiscBotConfig.Tests
         {
             Open();
             Process other = StartStandIn();
-            Click("StartDiscBotButton");
-            var bot = Process.GetProcessById(Field<Process>("DiscBotProcess").Id);
-            started.Add(bot);
+            var bot = ClickStart();
 
             Click("EnableDIsableButton");
 
