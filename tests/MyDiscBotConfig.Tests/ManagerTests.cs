@@ -93,6 +93,10 @@ namespace MyDiscBotConfig.Tests
         void Open()
         {
             form = new MyDiscBotConfigForm();
+            // Mono's file dialogs open in the last folder chosen, which an earlier test has deleted,
+            // and then in ~/Desktop, which a fresh machine lacks; this test's folder always exists.
+            Field<OpenFileDialog>("openFileDialog1").InitialDirectory = folder;
+            Field<SaveFileDialog>("saveFileDialog1").InitialDirectory = folder;
             form.Show();
             Pump(200);
         }
