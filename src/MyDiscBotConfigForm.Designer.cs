@@ -831,7 +831,7 @@ namespace MyDiscBotConfig
             this.Day0Profile.Name = "Day0Profile";
             this.Day0Profile.Size = new System.Drawing.Size(121, 20);
             this.Day0Profile.TabIndex = 1188;
-            this.Day0Profile.Text = "defaut";
+            this.Day0Profile.Text = "default";
             this.Day0Profile.TextChanged += new System.EventHandler(this.Day0Profile_TextChanged);
             // 
             // label74

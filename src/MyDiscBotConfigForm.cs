@@ -100,8 +100,8 @@ namespace MyDiscBotConfig
        
         /// <summary>
         /// Downloads the published hash into the current directory, under the file name taken from
-        /// the URL path, overwriting any earlier copy. No exception is caught here, so a failed
-        /// download or read propagates to the caller, which here is the constructor.
+        /// the URL path, overwriting any earlier copy. A failed download is logged and skips the
+        /// comparison, so an unreachable update host does not stop the form or the bot.
         /// </summary>
         private void checkForNewUI(string MySHA1)
         {
@@ -110,9 +110,17 @@ namespace MyDiscBotConfig
             string RemoteSHA1 = UpdateServer + "/MyGNBot/raw/master/MyGNBotManager.exe.sha1";
             Uri remote = new Uri(RemoteSHA1);
             string localpath = getFileName(remote.LocalPath);
-            using (WebClient myWebClient = new WebClient())
+            try
             {
-                myWebClient.DownloadFile(remote, localpath);
+                using (WebClient myWebClient = new WebClient())
+                {
+                    myWebClient.DownloadFile(remote, localpath);
+                }
+            }
+            catch (WebException)
+            {
+                DiscBotOutput.Items.Add("Couldn't download " + RemoteSHA1);
+                return;
             }
             NewSHA1 = System.IO.File.ReadAllText(localpath);
 
@@ -142,9 +150,17 @@ namespace MyDiscBotConfig
             string RemoteSHA1 = UpdateServer + "/MyGNBot/raw/master/Exe/MyGNBot-win.exe.sha1";
             Uri remote = new Uri(RemoteSHA1);
             string localpath = getFileName(remote.LocalPath);
-            using (WebClient myWebClient = new WebClient())
+            try
             {
-                myWebClient.DownloadFile(remote, localpath);
+                using (WebClient myWebClient = new WebClient())
+                {
+                    myWebClient.DownloadFile(remote, localpath);
+                }
+            }
+            catch (WebException)
+            {
+                DiscBotOutput.Items.Add("Couldn't download " + RemoteSHA1);
+                return;
             }
             NewSHA1 = System.IO.File.ReadAllText(localpath);
 
@@ -291,7 +307,7 @@ namespace MyDiscBotConfig
         private void LaunchDiscBotProcess(string DiscBotExe = "MyBot-Win.exe", string configFile = "./mybot.json")
         {
             DiscBotProcess.StartInfo.FileName = DiscBotExe;
-            DiscBotProcess.StartInfo.Arguments = configFile;
+            DiscBotProcess.StartInfo.Arguments = "\"" + configFile + "\"";
             // With the console shown, nothing is redirected. The BeginReadLine calls below then
             // throw InvalidOperationException, which the catches turn into a log line.
             if (ShowConsole.Checked)
@@ -422,9 +438,11 @@ namespace MyDiscBotConfig
 
         private void LoadButton_Click(object sender, EventArgs e)
         {
-            BotConfig.Text = FilePicker("Config File | *.json");
-            if (File.Exists(BotConfig.Text))
+            // A cancelled dialog leaves the current config path, so Save still writes there.
+            string configFile = FilePicker("Config File | *.json");
+            if (File.Exists(configFile))
             {
+                BotConfig.Text = configFile;
                 loadBotConfig();
                 // The exe is expected beside the newly loaded config, so only its file name is
                 // kept and the config's folder is put in front of it.
@@ -463,9 +481,9 @@ namespace MyDiscBotConfig
                     DiscBotOutput.Items.Add("Automatic start requested");
                     StartDiscBotButton.Enabled = true;
                     ConfigurationTabs.SelectedTab = RunDiscBotTab;
-                    StartDiscBotButton.PerformClick();
-                    // Posted, so that it runs once the window is shown: Mono does not minimize a
-                    // window that is not mapped yet.
+                    // Posted, so that both run once the window is shown: a click on a button that
+                    // is not visible yet is ignored, and Mono does not minimize an unmapped window.
+                    this.BeginInvoke((MethodInvoker)(() => StartDiscBotButton.PerformClick()));
                     this.BeginInvoke((MethodInvoker)(() => this.WindowState = FormWindowState.Minimized));
                 }
             }
@@ -502,7 +520,11 @@ namespace MyDiscBotConfig
 
         private void label64_Click(object sender, EventArgs e)
         {
-            DiscBotExePath.Text = FilePicker("Executable | *.exe");
+            string exe = FilePicker("Executable | *.exe");
+            if (File.Exists(exe))
+            {
+                DiscBotExePath.Text = exe;
+            }
             if (File.Exists(DiscBotExePath.Text) && IsAdmin())
             {
                 StartDiscBotButton.Enabled = true;
@@ -576,7 +598,11 @@ namespace MyDiscBotConfig
 
         private void label81_Click(object sender, EventArgs e)
         {
-            CloudLogSource.Text = FilePicker("Module | *.js");
+            string module = FilePicker("Module | *.js");
+            if (File.Exists(module))
+            {
+                CloudLogSource.Text = module;
+            }
         }
 
         private void CloudLogToken_TextChanged(object sender, EventArgs e)

@@ -21,7 +21,7 @@ namespace MyDiscBotConfig.Tests
     {
         const string NoProcess = "NoSuchMEmuStandIn.exe";
         readonly StandIns stand;
-        readonly string folder = Path.Combine(Path.GetTempPath(), "manager-test-" + Guid.NewGuid().ToString("N"));
+        readonly string folder = Path.Combine(Path.GetTempPath(), "manager test-" + Guid.NewGuid().ToString("N"));
         readonly string home = Directory.GetCurrentDirectory();
         readonly List<Process> started = new List<Process>();
         int dialogs;
@@ -52,6 +52,7 @@ namespace MyDiscBotConfig.Tests
             started.ForEach(EndById);
             Environment.SetEnvironmentVariable("BOT_RUN_SECONDS", null);
             Environment.SetEnvironmentVariable("BOT_EXIT_CODE", null);
+            Environment.SetEnvironmentVariable("UPDATE_SERVER", stand.Url);
             stand.Publish(StandIns.Sha1(Environment.GetCommandLineArgs()[0]));
             Directory.SetCurrentDirectory(home);
             Directory.Delete(folder, true);
@@ -211,7 +212,7 @@ namespace MyDiscBotConfig.Tests
 
         Process StartStandIn()
         {
-            var p = Process.Start(new ProcessStartInfo(At("MyGNBot-win.exe"), At("mybot.json")) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            var p = Process.Start(new ProcessStartInfo(At("MyGNBot-win.exe"), "\"" + At("mybot.json") + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             started.Add(p);
             return p;
         }
@@ -264,6 +265,8 @@ namespace MyDiscBotConfig.Tests
             Click("LoadButton");
             Assert.Equal(At("MyGNBot-win.exe"), Field<Label>("DiscBotExePath").Text);
             Assert.Equal(2m, Field<NumericUpDown>("GNBotThreads").Value);
+            Click("SaveButton");
+            Assert.Equal("Saved config to " + At("mybot.json"), Field<TextBox>("SaveResult").Text);
 
             Answer(Choose(At("other/other.json")));
             Click("LoadButton");
@@ -299,6 +302,8 @@ namespace MyDiscBotConfig.Tests
             Field<TextBox>("CloudLogSubmitFunction").Text = "send";
             Field<TextBox>("CloudLogInitFunction").Text = "init";
             Answer(Choose(At("module.js")));
+            Call("label81_Click", null, EventArgs.Empty);
+            Answer(Cancel);
             Call("label81_Click", null, EventArgs.Empty);
             Field<TextBox>("DownloadURL").Text = "https://downloads.example/new.apk";
             Field<CheckBox>("EnableDebug").Checked = true;
@@ -348,6 +353,10 @@ namespace MyDiscBotConfig.Tests
             OtherFolderWithBot();
             Open();
 
+            Answer(Cancel);
+            Call("label64_Click", null, EventArgs.Empty);
+            Assert.Equal(At("MyGNBot-win.exe"), Field<Label>("DiscBotExePath").Text);
+
             Answer(Choose(At("other/MyGNBot-win.exe")));
             Call("label64_Click", null, EventArgs.Empty);
 
@@ -359,12 +368,16 @@ namespace MyDiscBotConfig.Tests
         [Fact]
         public void StartRunsTheBotInItsFolderAndLogsItsOutput()
         {
+            // With the update host down, neither update check may stop the form or the start.
+            Environment.SetEnvironmentVariable("UPDATE_SERVER", "http://127.0.0.1:1");
             Open();
             Directory.SetCurrentDirectory(stand.Folder);
             Click("StartDiscBotButton");
 
             Assert.True(WaitFor(() => Log.Contains("Bot stderr: running") && Log.Contains("}")));
+            // The config path holds a space (see folder), and reaches the bot whole.
             Assert.Contains("Bot started with config " + At("mybot.json"), Log);
+            Assert.Contains("Couldn't download http://127.0.0.1:1/MyGNBot/raw/master/Exe/MyGNBot-win.exe.sha1", Log);
             Assert.Contains("  \"GnBotThreads\": 2,", Log);
             var bot = Field<Process>("DiscBotProcess");
             using (var readlink = Process.Start(new ProcessStartInfo("readlink", "/proc/" + bot.Id + "/cwd") { UseShellExecute = false, RedirectStandardOutput = true }))
