@@ -392,13 +392,15 @@ namespace MyDiscBotConfig
                 else
                 {
                     DiscBotProcessOutput(String.Format("process exited with code {0}\n", DiscBotProcess.ExitCode.ToString()));
-                    if (!EnableDebug.Checked)
+                    // The line above waits for the UI thread, so a Stop or DISABLE that killed the
+                    // bot has reset discBotRunning by now: only a bot that ended by itself restarts.
+                    if (discBotRunning && !EnableDebug.Checked)
                     {
                         DiscBotProcessOutput("Auto restarting in 5 minutes\n");
                         // restartMyself(5) sets a 5 * 60 * 1000 = 300000 ms one-shot timer that
                         // relaunches the whole manager.
                         restartMyself(5);
-                    } else
+                    } else if (discBotRunning)
                     {
                         DiscBotProcessOutput("Debug enabled : not restarting\n");
                     }

@@ -505,6 +505,9 @@ namespace MyDiscBotConfig.Tests
             Assert.Equal(System.Drawing.Color.LightGreen, Field<Button>("EnableDIsableButton").BackColor);
             Assert.Equal("Ready", Log.Last());
             Assert.True(Field<Button>("StartDiscBotButton").Enabled);
+            // The killed bot's Exited comes after DISABLE, and must not schedule a restart.
+            Pump(1000);
+            Assert.Null(RestartTimer);
         }
 
         [Fact]
