@@ -217,7 +217,7 @@ namespace MyDiscBotConfig
             this.CheckForGNBUpdates.Text = "Enable";
             this.toolTip1.SetToolTip(this.CheckForGNBUpdates, "Enable an hourly check for a new APK");
             this.CheckForGNBUpdates.UseVisualStyleBackColor = true;
-            this.CheckForGNBUpdates.CheckedChanged += new System.EventHandler(this.CheckForAPKCheckbox_CheckedChanged);
+            this.CheckForGNBUpdates.CheckedChanged += new System.EventHandler(this.CheckForGNBUpdates_CheckedChanged);
             // 
             // DownloadURL
             // 
@@ -737,7 +737,7 @@ namespace MyDiscBotConfig
             this.gameTimeSelector.Size = new System.Drawing.Size(120, 20);
             this.gameTimeSelector.TabIndex = 1192;
             this.gameTimeSelector.Text = "domainUpDown1";
-            this.gameTimeSelector.SelectedItemChanged += new System.EventHandler(this.domainUpDown1_SelectedItemChanged);
+            this.gameTimeSelector.SelectedItemChanged += new System.EventHandler(this.gameTimeSelector_SelectedItemChanged);
             // 
             // groupBox8
             // 
@@ -1389,7 +1389,7 @@ namespace MyDiscBotConfig
             this.CloudLogModuleSelector.Size = new System.Drawing.Size(18, 15);
             this.CloudLogModuleSelector.TabIndex = 1061;
             this.CloudLogModuleSelector.Text = "...";
-            this.CloudLogModuleSelector.Click += new System.EventHandler(this.label81_Click);
+            this.CloudLogModuleSelector.Click += new System.EventHandler(this.CloudLogModuleSelector_Click);
             // 
             // CloudLogSource
             // 
@@ -1410,7 +1410,7 @@ namespace MyDiscBotConfig
             this.CloudLogEnable.TabIndex = 0;
             this.CloudLogEnable.Text = "Enable";
             this.CloudLogEnable.UseVisualStyleBackColor = true;
-            this.CloudLogEnable.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+            this.CloudLogEnable.CheckedChanged += new System.EventHandler(this.CloudLogEnable_CheckedChanged);
             // 
             // RunDiscBotTab
             // 
@@ -1465,7 +1465,7 @@ namespace MyDiscBotConfig
             this.BotExeFileSelectButton.Size = new System.Drawing.Size(18, 15);
             this.BotExeFileSelectButton.TabIndex = 1031;
             this.BotExeFileSelectButton.Text = "...";
-            this.BotExeFileSelectButton.Click += new System.EventHandler(this.label64_Click);
+            this.BotExeFileSelectButton.Click += new System.EventHandler(this.BotExeFileSelectButton_Click);
             // 
             // DiscBotExePath
             // 

@@ -520,7 +520,7 @@ namespace MyDiscBotConfig
 
         }
 
-        private void label64_Click(object sender, EventArgs e)
+        private void BotExeFileSelectButton_Click(object sender, EventArgs e)
         {
             string exe = FilePicker("Executable | *.exe");
             if (File.Exists(exe))
@@ -569,7 +569,7 @@ namespace MyDiscBotConfig
             this.killBots();
         }
 
-        private void checkBox3_CheckedChanged(object sender, EventArgs e)
+        private void CloudLogEnable_CheckedChanged(object sender, EventArgs e)
         {
             if (CloudLogEnable.Checked)
             {
@@ -598,7 +598,7 @@ namespace MyDiscBotConfig
 
         }
 
-        private void label81_Click(object sender, EventArgs e)
+        private void CloudLogModuleSelector_Click(object sender, EventArgs e)
         {
             string module = FilePicker("Module | *.js");
             if (File.Exists(module))
@@ -672,7 +672,7 @@ namespace MyDiscBotConfig
             }
         }
 
-        private void CheckForAPKCheckbox_CheckedChanged(object sender, EventArgs e)
+        private void CheckForGNBUpdates_CheckedChanged(object sender, EventArgs e)
         {
             // Checking the box also copies the URL currently in the box into the config.
             if (CheckForGNBUpdates.Checked)
@@ -964,7 +964,7 @@ namespace MyDiscBotConfig
             }
         }
 
-        private void domainUpDown1_SelectedItemChanged(object sender, EventArgs e)
+        private void gameTimeSelector_SelectedItemChanged(object sender, EventArgs e)
         {
             config.Gametime = gameTimeSelector.Text;
         }

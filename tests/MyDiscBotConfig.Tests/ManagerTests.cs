@@ -302,9 +302,9 @@ namespace MyDiscBotConfig.Tests
             Field<TextBox>("CloudLogSubmitFunction").Text = "send";
             Field<TextBox>("CloudLogInitFunction").Text = "init";
             Answer(Choose(At("module.js")));
-            Call("label81_Click", null, EventArgs.Empty);
+            Call("CloudLogModuleSelector_Click", null, EventArgs.Empty);
             Answer(Cancel);
-            Call("label81_Click", null, EventArgs.Empty);
+            Call("CloudLogModuleSelector_Click", null, EventArgs.Empty);
             Field<TextBox>("DownloadURL").Text = "https://downloads.example/new.apk";
             Field<CheckBox>("EnableDebug").Checked = true;
             Field<NumericUpDown>("debug").Value = 3;
@@ -354,11 +354,11 @@ namespace MyDiscBotConfig.Tests
             Open();
 
             Answer(Cancel);
-            Call("label64_Click", null, EventArgs.Empty);
+            Call("BotExeFileSelectButton_Click", null, EventArgs.Empty);
             Assert.Equal(At("MyGNBot-win.exe"), Field<Label>("DiscBotExePath").Text);
 
             Answer(Choose(At("other/MyGNBot-win.exe")));
-            Call("label64_Click", null, EventArgs.Empty);
+            Call("BotExeFileSelectButton_Click", null, EventArgs.Empty);
 
             Assert.Equal(At("other/MyGNBot-win.exe"), Field<Label>("DiscBotExePath").Text);
             Assert.True(Field<Button>("StartDiscBotButton").Enabled);
