@@ -1137,7 +1137,7 @@ namespace MyDiscBotConfig
             this.minimumCycleTime.Name = "minimumCycleTime";
             this.minimumCycleTime.Size = new System.Drawing.Size(120, 20);
             this.minimumCycleTime.TabIndex = 1072;
-            this.minimumCycleTime.ValueChanged += new System.EventHandler(this.minimumCycleTime_ValueChanged_1);
+            this.minimumCycleTime.ValueChanged += new System.EventHandler(this.minimumCycleTime_ValueChanged);
             // 
             // label
             // 

@@ -843,11 +843,6 @@ namespace MyDiscBotConfig
             config.MinimumCycleTime = (int)minimumCycleTime.Value;
         }
 
-        private void minimumCycleTime_ValueChanged_1(object sender, EventArgs e)
-        {
-            config.MinimumCycleTime = (int)minimumCycleTime.Value;
-        }
-
         private void Day1Label_TextChanged(object sender, EventArgs e)
         {
             config.GameDayMap.Day1.Label = Day1Label.Text;
