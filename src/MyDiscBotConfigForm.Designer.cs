@@ -49,7 +49,7 @@ namespace MyDiscBotConfig
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.CheckForGNBUpdates = new System.Windows.Forms.CheckBox();
             this.DownloadURL = new System.Windows.Forms.TextBox();
-            this.EnableDIsableButton = new System.Windows.Forms.Button();
+            this.EnableDisableButton = new System.Windows.Forms.Button();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -229,22 +229,22 @@ namespace MyDiscBotConfig
             this.toolTip1.SetToolTip(this.DownloadURL, "This is the path to the download");
             this.DownloadURL.TextChanged += new System.EventHandler(this.DownloadURL_TextChanged);
             // 
-            // EnableDIsableButton
+            // EnableDisableButton
             // 
-            this.EnableDIsableButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.EnableDIsableButton.BackColor = System.Drawing.Color.LightCoral;
-            this.EnableDIsableButton.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.EnableDIsableButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.EnableDIsableButton.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.EnableDIsableButton.Location = new System.Drawing.Point(665, 3);
-            this.EnableDIsableButton.Name = "EnableDIsableButton";
-            this.EnableDIsableButton.Size = new System.Drawing.Size(91, 23);
-            this.EnableDIsableButton.TabIndex = 1029;
-            this.EnableDIsableButton.Text = "DISABLE";
-            this.toolTip1.SetToolTip(this.EnableDIsableButton, "Clicking this will DISABLE operations until Enabled by !enable or clicking this wh" +
+            this.EnableDisableButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.EnableDisableButton.BackColor = System.Drawing.Color.LightCoral;
+            this.EnableDisableButton.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.EnableDisableButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.EnableDisableButton.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.EnableDisableButton.Location = new System.Drawing.Point(665, 3);
+            this.EnableDisableButton.Name = "EnableDisableButton";
+            this.EnableDisableButton.Size = new System.Drawing.Size(91, 23);
+            this.EnableDisableButton.TabIndex = 1029;
+            this.EnableDisableButton.Text = "DISABLE";
+            this.toolTip1.SetToolTip(this.EnableDisableButton, "Clicking this will DISABLE operations until Enabled by !enable or clicking this wh" +
         "en it is ENABLE");
-            this.EnableDIsableButton.UseVisualStyleBackColor = false;
-            this.EnableDIsableButton.Click += new System.EventHandler(this.EnableDIsableButton_Click);
+            this.EnableDisableButton.UseVisualStyleBackColor = false;
+            this.EnableDisableButton.Click += new System.EventHandler(this.EnableDisableButton_Click);
             // 
             // tabPage1
             // 
@@ -1570,7 +1570,7 @@ namespace MyDiscBotConfig
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(770, 446);
-            this.Controls.Add(this.EnableDIsableButton);
+            this.Controls.Add(this.EnableDisableButton);
             this.Controls.Add(this.ConfigurationTabs);
             this.Controls.Add(this.SaveResult);
             this.Controls.Add(this.label9);
@@ -1660,7 +1660,7 @@ namespace MyDiscBotConfig
         private TabControl ConfigurationTabs;
         private Button stopDiscBotButton;
         private NotifyIcon GNBotManagerNotifyIcon;
-        private Button EnableDIsableButton;
+        private Button EnableDisableButton;
         private GroupBox groupBox8;
         private CheckBox EnableGameDayMap;
         private Label label76;

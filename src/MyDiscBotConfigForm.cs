@@ -296,12 +296,12 @@ namespace MyDiscBotConfig
             // Disabled > 0 means the button offers ENABLE.
             if(config.Disabled > 0)
             {
-                EnableDIsableButton.Text = "ENABLE";
-                EnableDIsableButton.BackColor = System.Drawing.Color.LightGreen;
+                EnableDisableButton.Text = "ENABLE";
+                EnableDisableButton.BackColor = System.Drawing.Color.LightGreen;
             } else
             {
-                EnableDIsableButton.Text = "DISABLE";
-                EnableDIsableButton.BackColor = System.Drawing.Color.LightSalmon;
+                EnableDisableButton.Text = "DISABLE";
+                EnableDisableButton.BackColor = System.Drawing.Color.LightSalmon;
             }
         }
         private void LaunchDiscBotProcess(string DiscBotExe = "MyBot-Win.exe", string configFile = "./mybot.json")
@@ -762,27 +762,27 @@ namespace MyDiscBotConfig
             WindowState = FormWindowState.Normal;
         }
 
-        private void EnableDIsableButton_Click(object sender, EventArgs e)
+        private void EnableDisableButton_Click(object sender, EventArgs e)
         {
             // The button text mirrors config.Disabled, as set by populateFormFromConfig, so it is
             // read here as the current state.
-            if (EnableDIsableButton.Text == "DISABLE")
+            if (EnableDisableButton.Text == "DISABLE")
             {
                 // We write the file first before launching the kill
                 config.Disabled = 1;
                 string output = DiscBotJSONManager.Serialize.ToJson(config);
                 File.WriteAllText(BotConfig.Text, output);
                 killBots();
-                EnableDIsableButton.Text = "ENABLE";
-                EnableDIsableButton.BackColor = System.Drawing.Color.LightGreen;
+                EnableDisableButton.Text = "ENABLE";
+                EnableDisableButton.BackColor = System.Drawing.Color.LightGreen;
                 stopDiscBotButton.PerformClick();
             } else
             {
                 config.Disabled = 0;
                 string output = DiscBotJSONManager.Serialize.ToJson(config);
                 File.WriteAllText(BotConfig.Text, output);
-                EnableDIsableButton.Text = "DISABLE";
-                EnableDIsableButton.BackColor = System.Drawing.Color.LightSalmon;
+                EnableDisableButton.Text = "DISABLE";
+                EnableDisableButton.BackColor = System.Drawing.Color.LightSalmon;
                 // Application.Restart relaunches with the same command-line arguments, so a
                 // manager started with -start starts the bot again.
                 Application.Restart();

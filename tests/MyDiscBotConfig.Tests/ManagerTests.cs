@@ -280,7 +280,7 @@ namespace MyDiscBotConfig.Tests
             Assert.Equal(443m, Field<NumericUpDown>("CloudLogPort").Value);
             Assert.True(Field<CheckBox>("GNBotRestartFullCycle").Checked);
             Assert.False(Field<NumericUpDown>("GNBotRestartInterval").Enabled);
-            Assert.Equal("ENABLE", Field<Button>("EnableDIsableButton").Text);
+            Assert.Equal("ENABLE", Field<Button>("EnableDisableButton").Text);
         }
 
         [Fact]
@@ -496,13 +496,13 @@ namespace MyDiscBotConfig.Tests
             Process other = StartStandIn();
             var bot = ClickStart();
 
-            Click("EnableDIsableButton");
+            Click("EnableDisableButton");
 
             Assert.Equal(1, DiscBotConfig.FromJson(File.ReadAllText(At("mybot.json"))).Disabled);
             Assert.True(other.WaitForExit(5000));
             Assert.True(bot.WaitForExit(5000));
-            Assert.Equal("ENABLE", Field<Button>("EnableDIsableButton").Text);
-            Assert.Equal(System.Drawing.Color.LightGreen, Field<Button>("EnableDIsableButton").BackColor);
+            Assert.Equal("ENABLE", Field<Button>("EnableDisableButton").Text);
+            Assert.Equal(System.Drawing.Color.LightGreen, Field<Button>("EnableDisableButton").BackColor);
             Assert.Equal("Ready", Log.Last());
             Assert.True(Field<Button>("StartDiscBotButton").Enabled);
             // The killed bot's Exited comes after DISABLE, and must not schedule a restart.
