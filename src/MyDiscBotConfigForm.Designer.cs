@@ -121,7 +121,7 @@ namespace MyDiscBotConfig
             this.DiscBotExePath = new System.Windows.Forms.Label();
             this.StartDiscBotButton = new System.Windows.Forms.Button();
             this.MaxLines = new System.Windows.Forms.Label();
-            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.MaxLogLines = new System.Windows.Forms.NumericUpDown();
             this.DiscBotOutput = new System.Windows.Forms.ListBox();
             this.ConfigurationTabs = new System.Windows.Forms.TabControl();
             this.stopDiscBotButton = new System.Windows.Forms.Button();
@@ -137,7 +137,7 @@ namespace MyDiscBotConfig
             this.groupBox10.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.CloudLogPort)).BeginInit();
             this.RunDiscBotTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MaxLogLines)).BeginInit();
             this.ConfigurationTabs.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -1422,7 +1422,7 @@ namespace MyDiscBotConfig
             this.RunDiscBotTab.Controls.Add(this.DiscBotExePath);
             this.RunDiscBotTab.Controls.Add(this.StartDiscBotButton);
             this.RunDiscBotTab.Controls.Add(this.MaxLines);
-            this.RunDiscBotTab.Controls.Add(this.numericUpDown1);
+            this.RunDiscBotTab.Controls.Add(this.MaxLogLines);
             this.RunDiscBotTab.Controls.Add(this.DiscBotOutput);
             this.RunDiscBotTab.Location = new System.Drawing.Point(4, 22);
             this.RunDiscBotTab.Name = "RunDiscBotTab";
@@ -1499,18 +1499,18 @@ namespace MyDiscBotConfig
             this.MaxLines.TabIndex = 2;
             this.MaxLines.Text = "Maximum Log Lines";
             // 
-            // numericUpDown1
+            // MaxLogLines
             // 
-            this.numericUpDown1.Location = new System.Drawing.Point(109, 11);
-            this.numericUpDown1.Maximum = new decimal(new int[] {
+            this.MaxLogLines.Location = new System.Drawing.Point(109, 11);
+            this.MaxLogLines.Maximum = new decimal(new int[] {
             1000000,
             0,
             0,
             0});
-            this.numericUpDown1.Name = "numericUpDown1";
-            this.numericUpDown1.Size = new System.Drawing.Size(65, 20);
-            this.numericUpDown1.TabIndex = 1;
-            this.numericUpDown1.Value = new decimal(new int[] {
+            this.MaxLogLines.Name = "MaxLogLines";
+            this.MaxLogLines.Size = new System.Drawing.Size(65, 20);
+            this.MaxLogLines.TabIndex = 1;
+            this.MaxLogLines.Value = new decimal(new int[] {
             5000,
             0,
             0,
@@ -1601,7 +1601,7 @@ namespace MyDiscBotConfig
             ((System.ComponentModel.ISupportInitialize)(this.CloudLogPort)).EndInit();
             this.RunDiscBotTab.ResumeLayout(false);
             this.RunDiscBotTab.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MaxLogLines)).EndInit();
             this.ConfigurationTabs.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -1655,7 +1655,7 @@ namespace MyDiscBotConfig
         private Label DiscBotExePath;
         private Button StartDiscBotButton;
         private Label MaxLines;
-        private NumericUpDown numericUpDown1;
+        private NumericUpDown MaxLogLines;
         private ListBox DiscBotOutput;
         private TabControl ConfigurationTabs;
         private Button stopDiscBotButton;

@@ -361,12 +361,12 @@ namespace MyDiscBotConfig
                     message = "";
                 }
                 DiscBotOutput.Items.Add(message);
-                if (DiscBotOutput.Items.Count > numericUpDown1.Value)
+                if (DiscBotOutput.Items.Count > MaxLogLines.Value)
                 {
                     // This walks from the highest index down to 0, so each RemoveAt leaves the
                     // lower indices valid. With a limit of 5000 and 5001 items, i starts at 0, and
                     // only index 0 is removed, leaving 5000.
-                    for (int i = DiscBotOutput.Items.Count - (int)numericUpDown1.Value - 1; i >= 0; i--)
+                    for (int i = DiscBotOutput.Items.Count - (int)MaxLogLines.Value - 1; i >= 0; i--)
                     {
                         DiscBotOutput.Items.RemoveAt(i);
                     }

@@ -396,7 +396,7 @@ namespace MyDiscBotConfig.Tests
         public void TheLogKeepsExactlyTheMaximumNumberOfLines()
         {
             Open();
-            Field<NumericUpDown>("numericUpDown1").Value = 3;
+            Field<NumericUpDown>("MaxLogLines").Value = 3;
 
             for (int i = 1; i <= 6; i++)
             {
