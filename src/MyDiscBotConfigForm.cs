@@ -497,7 +497,7 @@ namespace MyDiscBotConfig
             openFileDialog1.FileName = "";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                return openFileDialog1.FileName.Replace(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar); ;
+                return openFileDialog1.FileName.Replace(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
             }
 
             // On cancel this returns a message, not a path. Callers detect cancel through
